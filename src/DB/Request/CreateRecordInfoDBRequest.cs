@@ -1,0 +1,11 @@
+using WingInterfaceLibrary.DTO.Record;
+
+namespace WingInterfaceLibrary.DB.Request
+{
+    /// <summary>
+    /// 新建检查
+    /// </summary>
+    public class CreateRecordInfoDBRequest : TableDataItem<RecordInfoDTO>
+    {
+    }
+}

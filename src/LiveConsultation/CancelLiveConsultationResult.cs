@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.LiveConsultation
+{
+    public class CancelLiveConsultationResult
+    {
+        public string ConsultationCode { set; get; } = string.Empty;
+    }
+}
