@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using WingInterfaceLibrary.DTO.Patient;
 using WingInterfaceLibrary.Request.Patient;
 using WingInterfaceLibrary.Result;
-using WingInterfaceLibrary.Result.Patient;
 
 namespace WingInterfaceLibrary.Interface
 {

@@ -1,6 +1,6 @@
 using System;
 using WingInterfaceLibrary.Enum;
-using static WingInterfaceLibrary.Enum.NotificationEnum;
+using WingInterfaceLibrary.Enum.NotificationEnum;
 
 namespace WingInterfaceLibrary.Notifications
 {

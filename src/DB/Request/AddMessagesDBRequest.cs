@@ -5,6 +5,6 @@ namespace WingInterfaceLibrary.DB.Request
     /// <summary>
     /// 添加消息数据库请求
     /// </summary>
-    public class AddMessagesDBRequest : MessageInfoDTO
+    public class AddMessagesDBRequest : MessageExtendInfoDTO
     { }
 }

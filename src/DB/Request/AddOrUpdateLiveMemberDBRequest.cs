@@ -21,7 +21,7 @@ namespace WingInterfaceLibrary.DB.Request
         /// New members start unmuted unless the caller sets this.
         /// </summary>
         public bool MuteOpened { get; set; } = false;
-        public LiveDataDTO LiveData { get; set; }
+        public LiveData LiveData { get; set; }
         public string LoginServerHost { get; set; } = string.Empty;
     }
 }

@@ -202,7 +202,7 @@ namespace WingInterfaceLibrary.DTO.Comment
         /// <summary>
         /// 箭头的方位
         /// </summary>
-        public CommentEnum.ArrowOrientation ArrowOrientation { get; set; }
+        public Enum.CommentEnum.ArrowOrientation ArrowOrientation { get; set; }
 
         /// <summary>
         /// 预设评论的文本

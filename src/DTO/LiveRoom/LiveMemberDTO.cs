@@ -39,7 +39,7 @@ namespace WingInterfaceLibrary.DTO.LiveRoom
         /// <summary>
         /// 直播数据
         /// </summary>
-        public LiveDataDTO LiveData { get; set; } = default;
+        public LiveData LiveData { get; set; } = default;
         /// <summary>
         /// 登录的服务地址
         /// </summary>

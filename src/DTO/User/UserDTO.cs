@@ -25,6 +25,13 @@ namespace WingInterfaceLibrary.DTO.User
     }
 
     /// <summary>
+    /// 用户信息
+    /// </summary>
+    public class UserDTO : UserBaseDTO
+    {
+    }
+
+    /// <summary>
     /// 用户扩展信息类
     /// </summary>
     public class UserInfoByCodeDTO : UserDTO

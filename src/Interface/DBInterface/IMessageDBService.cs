@@ -16,7 +16,7 @@ namespace WingInterfaceLibrary.Interface.DBInterface
 		/// </summary>
 		/// <param name="request"></param>
 		/// <returns></returns>
-		Task<PageCollection<MessageInfoDTO>> GetMessagesPageDBAsync(GetMessagesDBPageRequest request);
+		Task<PageCollection<MessageExtendInfoDTO>> GetMessagesPageDBAsync(GetMessagesDBPageRequest request);
 
 		/// <summary>
 		/// 添加消息信息

@@ -14,7 +14,6 @@ using WingInterfaceLibrary.Result;
 using WingInterfaceLibrary.DTO.User;
 using WingInterfaceLibrary.Request.Management;
 using WingInterfaceLibrary.Request.User;
-using WingInterfaceLibrary.DTO.Group;
 
 namespace WingInterfaceLibrary.Interface.DBInterface
 {

@@ -1,6 +1,5 @@
 using WingInterfaceLibrary.DB.Request;
 using WingInterfaceLibrary.DTO.CMSStatistic;
-using WingInterfaceLibrary.DTO.Statistics;
 
 namespace WingInterfaceLibrary.Request.DBRequest
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using WingInterfaceLibrary.DTO.Patient;
-using WingInterfaceLibrary.DTO.Sequence;
 
 namespace WingInterfaceLibrary.Request.DBRequest
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using WingInterfaceLibrary.DTO.AdminStatistic;
-using WingInterfaceLibrary.DTO.Statistics;
 using WingInterfaceLibrary.Enum;
 
 namespace WingInterfaceLibrary.Request.DBRequest

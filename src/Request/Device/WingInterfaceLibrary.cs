@@ -6,8 +6,7 @@ using WingInterfaceLibrary.DTO.Management;
 using WingInterfaceLibrary.DTO.Role;
 using WingInterfaceLibrary.DTO.User;
 using WingInterfaceLibrary.Enum;
-using WingInterfaceLibrary.Enum.Reporting;
-using static WingInterfaceLibrary.Enum.NotificationEnum;
+using WingInterfaceLibrary.Enum.NotificationEnum;
 
 namespace WingInterfaceLibrary.Request.Device
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using WingInterfaceLibrary.Enum;
-using static WingInterfaceLibrary.Enum.NotificationEnum;
+using WingInterfaceLibrary.Enum.NotificationEnum;
 
 #nullable disable
 namespace WingInterfaceLibrary.Request.Notification

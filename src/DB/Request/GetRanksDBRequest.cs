@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DB.Request
+{
+    /// <summary>
+    /// Gets ranks from storage.
+    /// </summary>
+    public class GetRanksDBRequest
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DB.Request
+{
+    /// <summary>
+    /// Saves a report to storage.
+    /// </summary>
+    public class SaveReportDBRequest
+    {
+    }
+}

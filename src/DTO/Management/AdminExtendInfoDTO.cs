@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DTO.Management
+{
+    /// <summary>
+    /// Administrator account information with its extended details.
+    /// </summary>
+    public class AdminExtendInfoDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DTO.Management
+{
+    /// <summary>
+    /// Administrator account information.
+    /// </summary>
+    public class AdminInfoDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DTO.Management
+{
+    /// <summary>
+    /// Administrator role information as shown in management.
+    /// </summary>
+    public class ManageAdminRoleInfoDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DTO.Management
+{
+    /// <summary>
+    /// User of a device as shown in management.
+    /// </summary>
+    public class ManageDeviceUserDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DTO.Management
+{
+    /// <summary>
+    /// Organization information as shown in management.
+    /// </summary>
+    public class ManageOrganizationDTO
+    {
+    }
+}

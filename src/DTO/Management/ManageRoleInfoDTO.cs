@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DTO.Management
+{
+    /// <summary>
+    /// Role information as shown in management.
+    /// </summary>
+    public class ManageRoleInfoDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DTO.Management
+{
+    /// <summary>
+    /// Third-party access information.
+    /// </summary>
+    public class ThirdPartyInfoDTO
+    {
+    }
+}

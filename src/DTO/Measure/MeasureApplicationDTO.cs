@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DTO.Measure
+{
+    /// <summary>
+    /// Measurement application.
+    /// </summary>
+    public class MeasureApplicationDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DTO.Record
+{
+    /// <summary>
+    /// Referral record.
+    /// </summary>
+    public class ReferralRecordDTO
+    {
+    }
+}

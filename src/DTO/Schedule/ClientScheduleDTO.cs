@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DTO.Schedule
+{
+    /// <summary>
+    /// Schedule as a client sees it.
+    /// </summary>
+    public class ClientScheduleDTO
+    {
+    }
+}

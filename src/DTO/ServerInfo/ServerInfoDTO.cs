@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DTO.ServerInfo
+{
+    /// <summary>
+    /// Information of one server.
+    /// </summary>
+    public class ServerInfoDTO
+    {
+    }
+}

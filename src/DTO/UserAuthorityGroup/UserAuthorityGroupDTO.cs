@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.DTO.UserAuthorityGroup
+{
+    /// <summary>
+    /// Authority group of front-end users.
+    /// </summary>
+    public class UserAuthorityGroupDTO
+    {
+    }
+}
