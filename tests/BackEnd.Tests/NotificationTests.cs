@@ -17,7 +17,7 @@ namespace BackEnd.Tests
         {
             var types = typeof(NotificationDTO).Assembly.GetTypes()
                 .Where(t => t.IsSubclassOf(typeof(NotificationDTO)) && !t.IsAbstract)
-                .Select(t => ((NotificationDTO)Activator.CreateInstance(t)).NotificationType)
+                .Select(t => ((INotificationDTO)Activator.CreateInstance(t)).NotificationType)
                 .ToList();
 
             Assert.NotEmpty(types);
