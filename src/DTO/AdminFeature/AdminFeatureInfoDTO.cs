@@ -1,0 +1,6 @@
+namespace WingInterfaceLibrary.DTO.AdminFeature
+{
+    public class AdminFeatureInfoDTO : WingInterfaceLibrary.DTO.BaseFeature.BaseFeatureInfoDTO
+    {
+    }
+}

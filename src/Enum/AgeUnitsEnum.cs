@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum AgeUnitsEnum
+    {
+        Year,
+        YearAndMonth,
+        MonthAndWeek,
+        WeekAndDay
+    }
+}

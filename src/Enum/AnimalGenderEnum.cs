@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum AnimalGenderEnum
+    {
+        AnimalInfoNotFilled,
+        AnimalInfoMale,
+        AnimalInfoFemale
+    }
+}

@@ -1,0 +1,12 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum AnimalSpeciesEnum
+    {
+        Bovine,
+        Canidae,
+        Equidae,
+        Felidae,
+        Caprinae,
+        Suidae
+    }
+}

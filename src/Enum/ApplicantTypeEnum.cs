@@ -1,0 +1,11 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum ApplicantTypeEnum
+    {
+        Client,
+        Device,
+        Management,
+        ThirdParty,
+        Server
+    }
+}

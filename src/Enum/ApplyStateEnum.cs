@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum ApplyStateEnum
+    {
+        NotApply,
+        Applying,
+        Refused,
+        Passed
+    }
+}

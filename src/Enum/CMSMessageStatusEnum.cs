@@ -1,0 +1,8 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum CMSMessageStatusEnum
+    {
+        UnRead,
+        Read
+    }
+}

@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Enum.CommentEnum
+{
+    public enum ArrowOrientation
+    {
+        Down,
+        Left,
+        Up,
+        Right
+    }
+}

@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum ConsultationQueryTypeEnum
+    {
+        All,
+        MyApply,
+        MyArrange,
+        MyJoin
+    }
+}

@@ -1,0 +1,13 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum DiagnosisDescriptionEnum
+    {
+        Shape,
+        Orientation,
+        EchoPattern,
+        LesionBoundary,
+        Margin,
+        Calcification,
+        LesionSize
+    }
+}

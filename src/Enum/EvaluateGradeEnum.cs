@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum EvaluateGradeEnum
+    {
+        UnSet,
+        Dissatisfaction,
+        General,
+        Satisfaction
+    }
+}

@@ -1,0 +1,11 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum GestationalAgeOriginEnum
+    {
+        GestationalAge,
+        IVF,
+        OospermForm,
+        BBT,
+        LMP
+    }
+}

@@ -1,0 +1,11 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum HeartbeatTypeEnum
+    {
+        ClientToken,
+        TerminalToken,
+        ThirdpartyToken,
+        LiveState,
+        RTCState
+    }
+}

@@ -1,0 +1,11 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum LoginSource
+    {
+        PC,
+        Mobile,
+        Pad,
+        Web,
+        US
+    }
+}

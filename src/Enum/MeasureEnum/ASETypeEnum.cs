@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Enum.MeasureEnum
+{
+    public enum ASETypeEnum
+    {
+        Off,
+        Max,
+        Mean,
+        Both
+    }
+}

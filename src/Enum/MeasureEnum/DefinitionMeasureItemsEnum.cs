@@ -1,0 +1,8 @@
+namespace WingInterfaceLibrary.Enum.MeasureEnum
+{
+    public enum DefinitionMeasureItemsEnum
+    {
+        Default,
+        UserDefined
+    }
+}

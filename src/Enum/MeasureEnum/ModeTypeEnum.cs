@@ -1,0 +1,11 @@
+namespace WingInterfaceLibrary.Enum.MeasureEnum
+{
+    public enum ModeTypeEnum
+    {
+        Undefined,
+        Tissue,
+        Flow,
+        Doppler,
+        TissueTM
+    }
+}

@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum MessageCategoryEnum
+    {
+        Consultation,
+        Diagnosis,
+        Course
+    }
+}

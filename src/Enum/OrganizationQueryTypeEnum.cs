@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum OrganizationQueryTypeEnum
+    {
+        Wait,
+        Single,
+        AllDep,
+        All
+    }
+}

@@ -1,0 +1,11 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum OrganizationSettingTypeEnum
+    {
+        Patient,
+        Exam,
+        Consultation,
+        StatisticsFake,
+        IsOpenFake
+    }
+}

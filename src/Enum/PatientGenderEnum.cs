@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum PatientGenderEnum
+    {
+        NotFilled,
+        Male,
+        Female
+    }
+}

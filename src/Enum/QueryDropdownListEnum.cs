@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum QueryDropdownListEnum
+    {
+        Org
+    }
+}

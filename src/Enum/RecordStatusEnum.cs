@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum RecordStatusEnum
+    {
+        NotScanned,
+        Uploaded,
+        NotReport,
+        Completed
+    }
+}

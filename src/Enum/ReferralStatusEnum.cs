@@ -1,0 +1,11 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum ReferralStatusEnum
+    {
+        Wait,
+        Withdrawn,
+        TimedOut,
+        Accepted,
+        Rejected
+    }
+}

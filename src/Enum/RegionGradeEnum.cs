@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum RegionGradeEnum
+    {
+        Country,
+        Province,
+        City,
+        Area
+    }
+}

@@ -1,0 +1,11 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum RemedicalAIDiagnosisStatusEnum
+    {
+        Null,
+        NoObviousLesion,
+        Benign,
+        Malignant,
+        BenignAndMalignant
+    }
+}

@@ -1,0 +1,11 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum RemedicalFileDataTypeEnum
+    {
+        AlsarenVidSingle,
+        ThirdVidSingle,
+        AlsarenVidMovie,
+        ThirdVidMovie,
+        Image
+    }
+}

@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum RemedicalImagePositionTypeEnum
+    {
+        None,
+        Left,
+        Right,
+        Middle
+    }
+}

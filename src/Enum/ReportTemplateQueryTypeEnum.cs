@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum ReportTemplateQueryTypeEnum
+    {
+        All,
+        Personal,
+        Organization
+    }
+}

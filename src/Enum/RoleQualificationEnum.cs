@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Enum
+{
+    public enum RoleQualificationEnum
+    {
+        NoNeed,
+        ID,
+        DocLicense,
+        Both
+    }
+}
