@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.Request.Device
+{
+    public class GetDeviceByShortCodeRequest : TokenRequest
+    {
+        public string ShortCode { get; set; }
+    }
+}

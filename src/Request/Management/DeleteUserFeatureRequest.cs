@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.Request.Management
+{
+    public class DeleteUserFeatureRequest : TokenRequest
+    {
+        public string UserFeatureCode { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.Request.Management
+{
+    public class FindCMSStatisticRequest : TokenRequest
+    {
+        public string ClientId { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace WingInterfaceLibrary.Request.Management
+{
+    public class FindDiagnosisModuleByPageRequest : PageRequest
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.Request.Management
+{
+    public class FindGradingProtectionConfigByPageRequest : PageRequest
+    {
+        public string Keyword { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.Request.Management
+{
+    public class FindOrganizationDiagnosisModulesRequest : TokenRequest
+    {
+        public string OrganizationCode { get; set; }
+    }
+}

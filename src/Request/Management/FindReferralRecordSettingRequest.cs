@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.Request.Management
+{
+    public class FindReferralRecordSettingRequest : TokenRequest
+    {
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Request.Management
+{
+    public class FindRelatedDeviceCodesRequest : TokenRequest
+    {
+        /// <summary>
+        /// 报告海报编码
+        /// </summary>
+        public string ReportPosterCode { get; set; } = string.Empty;
+    }
+}

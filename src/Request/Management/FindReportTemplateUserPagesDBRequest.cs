@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.Request.Management
+{
+    public class FindReportTemplateUserPagesDBRequest : PageFilterRequest
+    {
+        public string ReportTemplateCode { get; set; }
+        public string Keyword { get; set; }
+
+    }
+}

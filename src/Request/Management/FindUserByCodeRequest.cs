@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.Request.Management
+{
+    public class FindUserByCodeRequest : TokenRequest
+    {
+        public string UserCode { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace WingInterfaceLibrary.Request.User
+{
+    /// <summary>
+    /// 检查登录类型
+    /// </summary>
+    public class CheckLoginTypeRequest
+    {
+        public string AnyAccount { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.Request.User
+{
+    public class FindAuthenticationRolesRequest : TokenRequest
+    {
+        public string Language { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.Request.User
+{
+    public class FindPatientOrganizationsByPageRequest : PageRequest
+    {
+        public string KeyWord { get; set; }
+    }
+}

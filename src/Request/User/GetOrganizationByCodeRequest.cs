@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.Request.User
+{
+    public class GetOrganizationByCodeRequest : TokenRequest
+    {
+        public string OrganizationCode { get; set; }
+    }
+}

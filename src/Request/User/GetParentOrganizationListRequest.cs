@@ -1,0 +1,7 @@
+namespace WingInterfaceLibrary.Request.User
+{
+    public class GetParentOrganizationListRequest : TokenRequest
+    {
+
+    }
+}
