@@ -39,9 +39,6 @@ namespace WingInterfaceLibrary.Interface
             this.AccountType = accountType;
             this.Platform = platform;
             this.LoginSource = loginSource;
-            // AccountType is assigned twice with the same value; the second assignment has no
-            // further effect.
-            this.AccountType = accountType;
             this.ClientId = clientId;
             this.LoginServer = loginServer;
             // CreateTime is taken in UTC here, so any comparison against Expiration should also
