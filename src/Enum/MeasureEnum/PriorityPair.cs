@@ -54,7 +54,7 @@ namespace WingInterfaceLibrary.Enum.MeasureEnum
         {
             // The order follows the numeric enum values, so reordering the enum members changes
             // which priority counts as higher.
-            return (int)priority > (int)other;
+            return priority > other;
         }
     }
 }
